@@ -202,7 +202,7 @@ namespace eBay.Service
             GetOrdersResponseType ss = GetClient("GetOrders").GetOrders(req).GetOrdersResponse1;
 
             // An empty order array is turned into an exception naming the requested id.
-            if (!ss.OrderArray.Order.Any())
+            if (ss.OrderArray?.Order == null || !ss.OrderArray.Order.Any())
             {
                 throw new System.Exception("Nie udało się pobrać zamówienia '" + sub_id + "'");
             }
