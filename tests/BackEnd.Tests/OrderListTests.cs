@@ -19,7 +19,7 @@ public class OrderListFixture : StandInFixture
 
     private static string Order(int n, string status, string name, string extra = "") => $@"
     <Order><OrderID>L-{n:000}</OrderID><OrderStatus>{status}</OrderStatus>{extra}
-      <CreatedTime>{Start.AddMinutes(n):yyyy-MM-ddTHH:mm:ss}.000Z</CreatedTime>
+      <CreatedTime>{Start.AddMinutes(n):o}</CreatedTime>
       <ShippingAddress><Name>{name}</Name><Country>PL</Country></ShippingAddress>
       <Total currencyID=""PLN"">{n}.50</Total>
       <TransactionArray><Transaction><Buyer><UserFirstName>Jan</UserFirstName><UserLastName>Zieliński</UserLastName></Buyer>
@@ -29,7 +29,7 @@ public class OrderListFixture : StandInFixture
     private static string Data() =>
         "<OrderArray>"
         + string.Concat(Enumerable.Range(1, 250).Select(n => Order(n, Status(n), $"Buyer {n}")))
-        + Order(251, "Completed", "", $"<CheckoutStatus><LastModifiedTime>{DateTime.UtcNow.AddDays(-60):yyyy-MM-ddTHH:mm:ss}.000Z</LastModifiedTime></CheckoutStatus>")
+        + Order(251, "Completed", "", $"<CheckoutStatus><LastModifiedTime>{DateTime.UtcNow.AddDays(-60):o}</LastModifiedTime></CheckoutStatus>")
         + "</OrderArray>";
 }
 
