@@ -176,11 +176,11 @@ public class TradingApi
         var stored = orders.FirstOrDefault(o => Value(o.Order, "OrderID") == id)
             ?? throw new TradingApiFault(21916264, "Invalid OrderID.", $"The OrderID \"{id}\" does not match an order of this seller.");
         var now = Format(DateTime.UtcNow);
-        var paid = Value(request, "Paid");
-        if (paid != null)
+        if (Value(request, "Paid") is string paidText)
         {
-            stored.Order.SetElementValue(Ns + "PaidTime", XmlConvert.ToBoolean(paid) ? now : null);
-            if (XmlConvert.ToBoolean(paid))
+            var paid = XmlConvert.ToBoolean(paidText);
+            stored.Order.SetElementValue(Ns + "PaidTime", paid ? now : null);
+            if (paid)
                 stored.Order.SetElementValue(Ns + "OrderStatus", "Completed");
         }
         var shipped = Value(request, "Shipped");
