@@ -46,10 +46,11 @@ namespace eBay.Service.Core.Sdk
         {
             byte[] tmpBytes = new byte[b.Length];
             int numRead = this.csRS.Read(tmpBytes, 0, b.Length);
-            for (int i = 0; i < b.Length; i++)
+            for (int i = 0; i < numRead; i++)
                 b[i] = (sbyte)tmpBytes[i];
 
-            return numRead;
+            // Java signals the end of the stream with -1, where .NET's Read gives 0.
+            return numRead == 0 && b.Length > 0 ? -1 : numRead;
         }
 
         public override int read([System.Runtime.InteropServices.OutAttribute()] sbyte [] b, int off, int len)
@@ -59,7 +60,7 @@ namespace eBay.Service.Core.Sdk
             for (int i = off; i < off + numRead; i++)
                 b[i] = (sbyte)tmpBytes[i];
 
-            return numRead;
+            return numRead == 0 && len > 0 ? -1 : numRead;
         }
 
         public override void reset()
@@ -70,7 +71,9 @@ namespace eBay.Service.Core.Sdk
 
         public override long skip(long n)
         {
-            return this.csRS.Seek(n, System.IO.SeekOrigin.Current);
+            // Java expects the number of bytes skipped, while Seek gives the new position.
+            long start = this.csRS.Position;
+            return this.csRS.Seek(n, System.IO.SeekOrigin.Current) - start;
         }
     }
 }
