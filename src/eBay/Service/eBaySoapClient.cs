@@ -27,17 +27,16 @@ namespace eBay.Service
 
         private eBayAPIInterfaceClient GetClient(string callname = null)
         {
-            eBayAPIInterfaceClient client = new eBayAPIInterfaceClient();
             var binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
-            // This equals Int32.MaxValue, matching the buffer size, so large order responses are
-            // not rejected for size.
-            binding.MaxReceivedMessageSize = 2147483647;
+            // The largest size, matching the buffer size, so large order responses are not
+            // rejected for size.
+            binding.MaxReceivedMessageSize = Int32.MaxValue;
             binding.MaxBufferSize = Int32.MaxValue;
             binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
             binding.AllowCookies = true;
             var address = new EndpointAddress(context.appProduction.endpointProduction);
-            client = new eBayAPIInterfaceClient(binding, address);
+            var client = new eBayAPIInterfaceClient(binding, address);
             if (!string.IsNullOrEmpty(callname))
             {
                 // The call name goes into the query string of the endpoint address, which each
