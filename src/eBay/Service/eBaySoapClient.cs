@@ -120,7 +120,7 @@ namespace eBay.Service
             {
                 req.GetOrdersRequest1.Pagination.PageNumber = page;
                 GetOrdersResponse response = GetClient("GetOrders").GetOrders(req);
-                var ss = response.GetOrdersResponse1?.OrderArray?.Order?.Cast<OrderType>() ?? Enumerable.Empty<OrderType>();
+                var ss = response.GetOrdersResponse1?.OrderArray?.Order ?? Enumerable.Empty<OrderType>();
                 Orders.AddRange(ss.Where(o => o.OrderStatus != OrderStatusCodeType.Cancelled) );
                 if (!ss.Any() || (limit>0 && !(Orders.Count < limit)))
                     break;
@@ -177,7 +177,7 @@ namespace eBay.Service
                 request.Paid = true;
             }
 
-            CompleteSaleResponse ret = GetClient("CompleteSale").CompleteSale(new CompleteSaleRequest()
+            GetClient("CompleteSale").CompleteSale(new CompleteSaleRequest()
             {
                 CompleteSaleRequest1 = request,
                 RequesterCredentials = securityHeader
@@ -319,7 +319,7 @@ namespace eBay.Service
             }
 
             obj.currency = item.Total.currencyID.ToString();
-            obj.Status = new IdNamePair( ((OrderStatusCodeType)item.OrderStatus).ToString("F"), ((OrderStatusCodeType)item.OrderStatus).ToString("F"));
+            obj.Status = new IdNamePair( item.OrderStatus.ToString("F"), item.OrderStatus.ToString("F"));
             obj.tracking_number = string.Empty;
 
             obj.CustomerPayment = new Customer();
@@ -387,7 +387,7 @@ namespace eBay.Service
 
                 position.symbol = GetItemSymbol(symbols , valueitem.OrderLineItemID);
                 position.name = valueitem.Item.Title; //nazwa pozycji
-                position.quantity = (decimal)valueitem.QuantityPurchased; // ilosc
+                position.quantity = valueitem.QuantityPurchased; // ilosc
                 position.type = OrderPosition.PositionType.Product;
                 position.notes = valueitem.Item.SubTitle;
 
