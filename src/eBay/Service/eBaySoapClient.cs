@@ -120,29 +120,29 @@ namespace eBay.Service
             {
                 req.GetOrdersRequest1.Pagination.PageNumber = page;
                 GetOrdersResponse response = GetClient("GetOrders").GetOrders(req);
-                var ss = response.GetOrdersResponse1?.OrderArray?.Order ?? Enumerable.Empty<OrderType>();
-                Orders.AddRange(ss.Where(o => o.OrderStatus != OrderStatusCodeType.Cancelled) );
-                if (!ss.Any() || (limit>0 && !(Orders.Count < limit)))
+                var pageOrders = response.GetOrdersResponse1?.OrderArray?.Order ?? Enumerable.Empty<OrderType>();
+                Orders.AddRange(pageOrders.Where(o => o.OrderStatus != OrderStatusCodeType.Cancelled) );
+                if (!pageOrders.Any() || (limit>0 && !(Orders.Count < limit)))
                     break;
                 ++page;
             }
 
             foreach (var o in Orders.OrderByDescending(o => o.CreatedTime))
             {
-                var oo = new OrderListItem();
+                var listItem = new OrderListItem();
 
-                oo.currency = o.Total.currencyID.ToString().ToUpper();
-                oo.customer_name = GetCustomerName(o);
-                oo.date = o.CreatedTime;
-                oo.id = Order.ComputeSubIdHashCode(o.OrderID);
-                oo.sub_id = o.OrderID;
-                oo.total = System.Convert.ToDecimal(o.Total.Value);
-                oo.Status = new IdNamePair( o.OrderStatus.ToString("F"), o.OrderStatus.ToString("F"));
+                listItem.currency = o.Total.currencyID.ToString().ToUpper();
+                listItem.customer_name = GetCustomerName(o);
+                listItem.date = o.CreatedTime;
+                listItem.id = Order.ComputeSubIdHashCode(o.OrderID);
+                listItem.sub_id = o.OrderID;
+                listItem.total = System.Convert.ToDecimal(o.Total.Value);
+                listItem.Status = new IdNamePair( o.OrderStatus.ToString("F"), o.OrderStatus.ToString("F"));
 
-                if (string.Compare(oo.Status.id, "Cancelled", true) == 0)
+                if (string.Compare(listItem.Status.id, "Cancelled", true) == 0)
                     continue;
 
-                Result.Add(oo);
+                Result.Add(listItem);
 
             }
 
@@ -198,16 +198,16 @@ namespace eBay.Service
                 },
                 RequesterCredentials = securityHeader
             };
-            GetOrdersResponseType ss = GetClient("GetOrders").GetOrders(req).GetOrdersResponse1;
+            GetOrdersResponseType response = GetClient("GetOrders").GetOrders(req).GetOrdersResponse1;
 
             // An empty order array is turned into an exception naming the requested id.
-            if (ss.OrderArray?.Order == null || !ss.OrderArray.Order.Any())
+            if (response.OrderArray?.Order == null || !response.OrderArray.Order.Any())
             {
                 throw new System.Exception("Nie udało się pobrać zamówienia '" + sub_id + "'");
             }
             // The result gets its id hash from the requested sub_id, and its sub_id from the
             // returned order.
-            return CollectOrder(ss.OrderArray.Order.First(), sub_id);
+            return CollectOrder(response.OrderArray.Order.First(), sub_id);
         }
 
         public string Test()
@@ -280,7 +280,7 @@ namespace eBay.Service
             return ret.GetSessionIDResponse1.SessionID;
         }
         
-        private Order CollectOrder(OrderType item, string sub_id)
+        private Order CollectOrder(OrderType order, string sub_id)
         {
             var obj = new Order();
             var tracking_numbers = new List<IdNamePair>();
@@ -289,15 +289,15 @@ namespace eBay.Service
             positions_total = 0;
 
             obj.id = Order.ComputeSubIdHashCode(sub_id);              //generujemy id
-            obj.sub_id = item.OrderID;        //generujemy id
-            obj.date = item.CreatedTime;
+            obj.sub_id = order.OrderID;        //generujemy id
+            obj.date = order.CreatedTime;
             // The paid time takes precedence over the creation time whenever the response
             // specifies it.
-            if (item.PaidTimeSpecified)
-                obj.date = item.PaidTime; //data płatności jeśli jest dostępna...
+            if (order.PaidTimeSpecified)
+                obj.date = order.PaidTime; //data płatności jeśli jest dostępna...
 
-            obj.payment_method = item.CheckoutStatus.PaymentMethod.ToString();
-            obj.total = Convert.ToDecimal(item.Total.Value);
+            obj.payment_method = order.CheckoutStatus.PaymentMethod.ToString();
+            obj.total = Convert.ToDecimal(order.Total.Value);
 
             // The tax is subtracted per transaction, preferring the collect-and-remit amount over
             // the ordinary one, so one transaction never has both amounts taken off. This runs
@@ -305,7 +305,7 @@ namespace eBay.Service
             // position.
             if (context.SkipTaxes)
             {
-                foreach (var transaction in item.TransactionArray)
+                foreach (var transaction in order.TransactionArray)
                 {
                     if (transaction?.eBayCollectAndRemitTaxes?.TotalTaxAmount?.Value != null)
                     {
@@ -318,57 +318,57 @@ namespace eBay.Service
                 }
             }
 
-            obj.currency = item.Total.currencyID.ToString();
-            obj.Status = new IdNamePair( item.OrderStatus.ToString("F"), item.OrderStatus.ToString("F"));
+            obj.currency = order.Total.currencyID.ToString();
+            obj.Status = new IdNamePair( order.OrderStatus.ToString("F"), order.OrderStatus.ToString("F"));
             obj.tracking_number = string.Empty;
 
             obj.CustomerPayment = new Customer();
             obj.CustomerShipping = new Customer();
 
 
-            obj.CustomerPayment.id = item.BuyerUserID; //id klienta
-            obj.CustomerPayment.symbol = item.BuyerUserID; //symbol klienta
+            obj.CustomerPayment.id = order.BuyerUserID; //id klienta
+            obj.CustomerPayment.symbol = order.BuyerUserID; //symbol klienta
 
             // The first word becomes the first name and the rest the last name, e.g. "Ann Lee
             // Smith" gives "Ann" and "Lee Smith". Consecutive spaces produce empty words.
-            var ntab = item.ShippingAddress.Name.Split(' ');
-            obj.CustomerPayment.first_name = ntab[0];
-            obj.CustomerPayment.last_name = ntab.Length<2 ? "" : String.Join(" ", ntab.Skip(1));
+            var nameParts = order.ShippingAddress.Name.Split(' ');
+            obj.CustomerPayment.first_name = nameParts[0];
+            obj.CustomerPayment.last_name = nameParts.Length<2 ? "" : String.Join(" ", nameParts.Skip(1));
 
-            obj.CustomerPayment.address = string.Join(" ", new string[] { item.ShippingAddress.Street ?? "",
-                                                                   item.ShippingAddress.Street1 ?? "",
-                                                                   item.ShippingAddress.Street2 ?? "" } ).Trim();
+            obj.CustomerPayment.address = string.Join(" ", new string[] { order.ShippingAddress.Street ?? "",
+                                                                   order.ShippingAddress.Street1 ?? "",
+                                                                   order.ShippingAddress.Street2 ?? "" } ).Trim();
 
             // With no company the string starts with two spaces. One replace pass plus Trim turns
             // "  Ann Lee" into "Ann Lee".
-            obj.CustomerPayment.name =   string.Format("{0} {1} {2}", item.ShippingAddress.CompanyName ?? "", obj.CustomerPayment.first_name, obj.CustomerPayment.last_name ).Replace("  ", " ").Trim();
+            obj.CustomerPayment.name =   string.Format("{0} {1} {2}", order.ShippingAddress.CompanyName ?? "", obj.CustomerPayment.first_name, obj.CustomerPayment.last_name ).Replace("  ", " ").Trim();
 
-            obj.CustomerPayment.city = item.ShippingAddress.CityName;
-            obj.CustomerPayment.postcode = item.ShippingAddress.PostalCode;
-            obj.CustomerPayment.country_iso_code = GetOrderIsoCode( item, context.ReplaceGbUk); //kraj platnika
-            obj.CustomerPayment.phone = item.ShippingAddress.Phone; //telefon platnika
+            obj.CustomerPayment.city = order.ShippingAddress.CityName;
+            obj.CustomerPayment.postcode = order.ShippingAddress.PostalCode;
+            obj.CustomerPayment.country_iso_code = GetOrderIsoCode( order, context.ReplaceGbUk); //kraj platnika
+            obj.CustomerPayment.phone = order.ShippingAddress.Phone; //telefon platnika
             // Both customers are the same object from here on, so the e-mail set in the loop below
             // appears on the shipping customer too.
             obj.CustomerShipping = obj.CustomerPayment;
 
-            foreach( var valueitem in item.TransactionArray)
+            foreach( var transaction in order.TransactionArray)
             {
 
-                if (IsValidEmail(valueitem.Buyer.Email))
+                if (IsValidEmail(transaction.Buyer.Email))
                 {
-                    obj.CustomerPayment.email = valueitem.Buyer.Email; //email platnika
+                    obj.CustomerPayment.email = transaction.Buyer.Email; //email platnika
                 }
                 
                 // Unpaid transactions still supply the buyer e-mail above, but they add no
                 // tracking number and no position.
-                if(valueitem.BuyerPaidStatusSpecified && valueitem.BuyerPaidStatus == PaidStatusCodeType.NotPaid)
+                if(transaction.BuyerPaidStatusSpecified && transaction.BuyerPaidStatus == PaidStatusCodeType.NotPaid)
                 {
                     continue;
                 }
 
-                if (valueitem.ShippingDetails != null && valueitem.ShippingDetails.ShipmentTrackingDetails != null)
+                if (transaction.ShippingDetails != null && transaction.ShippingDetails.ShipmentTrackingDetails != null)
                 {
-                    foreach (var detail in valueitem.ShippingDetails.ShipmentTrackingDetails)
+                    foreach (var detail in transaction.ShippingDetails.ShipmentTrackingDetails)
                     {
                         if (!string.IsNullOrEmpty(detail.ShipmentTrackingNumber))
                         {
@@ -383,17 +383,17 @@ namespace eBay.Service
 
                 var position = new OrderPosition();
 
-                var symbols = GetProductSymbols(valueitem.Item.ItemID, valueitem.TransactionID, valueitem.Item.SKU, valueitem.Variation?.SKU);
+                var symbols = GetProductSymbols(transaction.Item.ItemID, transaction.TransactionID, transaction.Item.SKU, transaction.Variation?.SKU);
 
-                position.symbol = GetItemSymbol(symbols , valueitem.OrderLineItemID);
-                position.name = valueitem.Item.Title; //nazwa pozycji
-                position.quantity = valueitem.QuantityPurchased; // ilosc
+                position.symbol = GetItemSymbol(symbols , transaction.OrderLineItemID);
+                position.name = transaction.Item.Title; //nazwa pozycji
+                position.quantity = transaction.QuantityPurchased; // ilosc
                 position.type = OrderPosition.PositionType.Product;
-                position.notes = valueitem.Item.SubTitle;
+                position.notes = transaction.Item.SubTitle;
 
                 position.Price = new Price();
 
-                position.Price.price_gross = Convert.ToDecimal(valueitem.TransactionPrice.Value); //cena brutto
+                position.Price.price_gross = Convert.ToDecimal(transaction.TransactionPrice.Value); //cena brutto
 
 
                 position.Price.vat_rate = 0.00M; //ebay już odcina podatek
@@ -413,7 +413,7 @@ namespace eBay.Service
                 obj.tracking_number = tracking_numbers.First().id + "|" + string.Join(", ", tracking_numbers.Select(n => n.name));
             }
 
-            if (item.ShippingServiceSelected != null && item.ShippingServiceSelected.ShippingServiceCost != null)
+            if (order.ShippingServiceSelected != null && order.ShippingServiceSelected.ShippingServiceCost != null)
             {
 
                 var position = new OrderPosition();
@@ -421,12 +421,12 @@ namespace eBay.Service
                 position.name = "Transport"; //nazwa pozycji
                 position.quantity = decimal.One; // ilosc
                 position.type = OrderPosition.PositionType.Shipping;
-                position.notes = item.ShippingServiceSelected.ShippingService ?? "";
+                position.notes = order.ShippingServiceSelected.ShippingService ?? "";
 
                 position.Price = new Price();
 
                 // A missing additional cost counts as zero.
-                position.Price.price_gross = Convert.ToDecimal(item.ShippingServiceSelected.ShippingServiceCost.Value + (item.ShippingServiceSelected.ShippingServiceAdditionalCost == null ? 0.0 : item.ShippingServiceSelected.ShippingServiceAdditionalCost.Value) ); //cena brutto
+                position.Price.price_gross = Convert.ToDecimal(order.ShippingServiceSelected.ShippingServiceCost.Value + (order.ShippingServiceSelected.ShippingServiceAdditionalCost == null ? 0.0 : order.ShippingServiceSelected.ShippingServiceAdditionalCost.Value) ); //cena brutto
 
 
                 position.Price.vat_rate = 0.00M; //ebay już odcina podatek
@@ -449,7 +449,7 @@ namespace eBay.Service
                 position.name = "Pakowanie"; //nazwa pozycji
                 position.quantity = decimal.One; // ilosc
                 position.type = OrderPosition.PositionType.GiftCard;
-                position.notes = item.ShippingServiceSelected?.ShippingService ?? "";
+                position.notes = order.ShippingServiceSelected?.ShippingService ?? "";
 
                 position.Price = new Price();
 
@@ -466,9 +466,9 @@ namespace eBay.Service
             return obj;
         }
 
-        private static string GetOrderIsoCode(OrderType item, bool replace_gb_uk)
+        private static string GetOrderIsoCode(OrderType order, bool replace_gb_uk)
         {
-            var isocode = item.ShippingAddress.Country.ToString().ToUpper(); //kraj platnika
+            var isocode = order.ShippingAddress.Country.ToString().ToUpper(); //kraj platnika
 
             if(replace_gb_uk)
             {
@@ -491,16 +491,16 @@ namespace eBay.Service
             }
         }
 
-        private string GetCustomerName(OrderType item)
+        private string GetCustomerName(OrderType order)
         {
             // When the shipping name is empty, the first transaction's buyer first and last names
             // are used instead.
-            var result = item.ShippingAddress?.Name ?? "";
+            var result = order.ShippingAddress?.Name ?? "";
             if (string.IsNullOrEmpty(result))
             {
-                if (item.TransactionArray.Any())
+                if (order.TransactionArray.Any())
                 {
-                    result = (item.TransactionArray[0].Buyer?.UserFirstName + " " + item.TransactionArray[0].Buyer?.UserLastName).Trim();
+                    result = (order.TransactionArray[0].Buyer?.UserFirstName + " " + order.TransactionArray[0].Buyer?.UserLastName).Trim();
                 }
             }
 
